@@ -33,7 +33,6 @@ namespace EvilCards.Resources
 			// Img is used as given, so it needs its extension and exact case.
 			ost = oasm.GetManifestResourceStream("EvilCards.Resources." + Img);
 			ot = Image.FromStream(ost);
-			ost.Close();
 			return ot;
 		}
 	}
